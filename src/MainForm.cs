@@ -173,6 +173,7 @@ namespace WoTMaster
 				_prefTw = new PreferencesTweaksSimple(pf);
 
 				checkBoxShowFps.Checked = _prefTw.ShowFps;
+				checkBoxSkyLightMap.Checked = _prefTw.SKY_LIGHT_MAP;
 				checkBoxMrtDepth.Checked = _prefTw.MRT_DEPTH;
 
 				// The combo item order must match the numeric values of each enum. For example,
@@ -370,6 +371,7 @@ namespace WoTMaster
 			try
 			{
 				_prefTw.ShowFps = checkBoxShowFps.Checked;
+				_prefTw.SKY_LIGHT_MAP = checkBoxSkyLightMap.Checked;
 				_prefTw.MRT_DEPTH = checkBoxMrtDepth.Checked;
 				// These are the reverse of the mappings in InitializeTweakers. If a combo has no
 				// selection, SelectedIndex is -1 and is cast as is.

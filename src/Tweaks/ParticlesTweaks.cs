@@ -57,8 +57,7 @@ namespace WoTMaster.Tweaks
 
         private static Boolean HasFiles(String directory)
         {
-            return GetFiles(directory, ParticlesFileType.Original).Length > 0
-                || GetFiles(directory, ParticlesFileType.Renamed).Length > 0;
+            return IsEnabled(directory) || GetFiles(directory, ParticlesFileType.Renamed).Length > 0;
         }
 
         private static Boolean IsEnabled(String directory)

@@ -251,10 +251,6 @@ namespace WoTMaster
 			}
 		}
 
-		/// <summary>
-		/// il may be null or empty here when every search and prompt came up empty, and the dialog
-		/// then shows a blank path.
-		/// </summary>
 		private String VerifyInstallDirectory(String il)
 		{
 			DialogResult dialogResult = MessageBox.Show(
@@ -276,7 +272,7 @@ namespace WoTMaster
 		}
 
 		/// <summary>
-		/// Returns null when the dialog is cancelled, after the closing message has been shown.
+		/// Cancelling the dialog shows the closing message and ends the program.
 		/// </summary>
 		private String ManualInstallDirectorySelection()
 		{
@@ -300,7 +296,7 @@ namespace WoTMaster
 				MessageBoxIcon.Error,
 				MessageBoxDefaultButton.Button1);
 
-			Close();
+			Environment.Exit(0);
 		}
 
 		private String VerifyPreferencesFile(String pf)
@@ -349,7 +345,7 @@ namespace WoTMaster
 				MessageBoxIcon.Error,
 				MessageBoxDefaultButton.Button1);
 
-			Close();
+			Environment.Exit(0);
 		}
 
 		private void goldCalcToolStripMenuItem_Click(object sender, EventArgs e)

@@ -130,8 +130,8 @@ namespace WoTMaster
 
 				InitializeTweakers(wargHome, prefLoc);
 
-				// The paths are saved only after InitializeTweakers, so the next launch skips the
-				// search and reuses them.
+				// InitializeTweakers ends the program when any part fails, so only paths that all of
+				// them accepted are saved, and the next launch skips the search and reuses them.
 				Properties.Settings.Default.InstallLocation = wargHome;
 				Properties.Settings.Default.PreferencesFileLocation = prefLoc;
 				Properties.Settings.Default.Save();
@@ -146,7 +146,7 @@ namespace WoTMaster
 
 		/// <summary>
 		/// Each tweaker is built in its own try block, so a failure in one shows its own error
-		/// message. The backup is made first, before any tweaker is created.
+		/// message and ends the program. The backup is made first, before any tweaker is created.
 		/// </summary>
 		private void InitializeTweakers(String il, String pf)
 		{
@@ -165,7 +165,7 @@ namespace WoTMaster
 					MessageBoxIcon.Error,
 					MessageBoxDefaultButton.Button1);
 
-				Close();
+				Environment.Exit(0);
 			}
 
 			try
@@ -209,7 +209,7 @@ namespace WoTMaster
 					MessageBoxIcon.Error,
 					MessageBoxDefaultButton.Button1);
 
-				Close();
+				Environment.Exit(0);
 			}
 
 			try
@@ -228,7 +228,7 @@ namespace WoTMaster
 					MessageBoxIcon.Error,
 					MessageBoxDefaultButton.Button1);
 
-				Close();
+				Environment.Exit(0);
 			}
 
 			try
@@ -247,7 +247,7 @@ namespace WoTMaster
 					MessageBoxIcon.Error,
 					MessageBoxDefaultButton.Button1);
 
-				Close();
+				Environment.Exit(0);
 			}
 		}
 

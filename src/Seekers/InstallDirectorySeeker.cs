@@ -31,29 +31,34 @@ namespace WoTMaster.Seekers
         {
             RegistryKey localMachine = Registry.LocalMachine;
             // Only the machine-wide uninstall key is read. OpenSubKey returns null if the key is
-            // absent, which would make the next line throw.
-            RegistryKey installedProgramsKey = localMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall");
-            String[] allProgramsId = installedProgramsKey.GetSubKeyNames();
-            RegistryKey singleProgramKey;
-            foreach (String programId in allProgramsId)
+            // absent, which would make the next line throw. Each opened key is closed on leaving.
+            using (RegistryKey installedProgramsKey = localMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall"))
             {
-                singleProgramKey = installedProgramsKey.OpenSubKey(programId);
-                try
+                String[] allProgramsId = installedProgramsKey.GetSubKeyNames();
+                RegistryKey singleProgramKey;
+                foreach (String programId in allProgramsId)
                 {
-                    // Подпадающие под try-catch программы могут не содержать ключ
-                    // DisplayName или InstallLocation в системном реестре.
-                    if (singleProgramKey.GetValue("DisplayName").ToString().Contains("World of Tanks"))
+                    using (singleProgramKey = installedProgramsKey.OpenSubKey(programId))
                     {
-                        _installLocation = singleProgramKey.GetValue("InstallLocation").ToString();
-                        // A trailing backslash is removed so the path has the same form as paths
-                        // from Directory.GetDirectories. An empty InstallLocation would throw
-                        // IndexOutOfRangeException here, which the catch below does not handle.
-                        if (_installLocation[_installLocation.Length - 1] == '\\')
-                            _installLocation = _installLocation.Remove(_installLocation.Length - 1);
-                        return _installLocation;
+                        try
+                        {
+                            // Подпадающие под try-catch программы могут не содержать ключ
+                            // DisplayName или InstallLocation в системном реестре.
+                            if (singleProgramKey.GetValue("DisplayName").ToString().Contains("World of Tanks"))
+                            {
+                                _installLocation = singleProgramKey.GetValue("InstallLocation").ToString();
+                                // A trailing backslash is removed so the path has the same form as paths
+                                // from Directory.GetDirectories. An empty InstallLocation throws
+                                // IndexOutOfRangeException here and is skipped like a missing one.
+                                if (_installLocation[_installLocation.Length - 1] == '\\')
+                                    _installLocation = _installLocation.Remove(_installLocation.Length - 1);
+                                return _installLocation;
+                            }
+                        }
+                        catch (NullReferenceException) { }
+                        catch (IndexOutOfRangeException) { }
                     }
                 }
-                catch (NullReferenceException) { }
             }
             return null;
         }

@@ -81,10 +81,12 @@ namespace WoTMaster.Tweaks
       /// </summary>
       public void Save()
       {
-         // If Write throws, Close is skipped and the file can be left truncated or partly written.
-         var f = new StreamWriter(File.Open(_preferencesFileLocation, FileMode.Create));
-         f.Write(_fileContent);
-         f.Close();
+         // The writer is closed even if Write throws; the file can then be left truncated or
+         // partly written.
+         using (var f = new StreamWriter(File.Open(_preferencesFileLocation, FileMode.Create)))
+         {
+            f.Write(_fileContent);
+         }
       }
 
 

@@ -11,21 +11,21 @@ namespace WoTMaster.Tests
         private const String UninstallKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
 
         [Fact]
-        public void RegistrySearchSkipsEntriesWithoutANameAndTrimsTheTrailingBackslash()
+        public void RegistrySearchSkipsEntriesWithoutANameOrALocationAndTrimsTheTrailingBackslash()
         {
             String id = "WoTMasterTests" + Guid.NewGuid().ToString("N");
             using (RegistryKey uninstall = Registry.LocalMachine.CreateSubKey(UninstallKey))
             {
                 uninstall.CreateSubKey(id + "A").Close();
-                using (RegistryKey game = uninstall.CreateSubKey(id + "B"))
-                {
-                    game.SetValue("DisplayName", "World of Tanks");
-                    game.SetValue("InstallLocation", @"D:\Games\Tanks\");
-                }
+                AddGame(uninstall, id + "B", "");
             }
 
             try
             {
+                Assert.Null(new InstallDirectorySeeker().FindDirectoryFromRegistry());
+
+                using (RegistryKey uninstall = Registry.LocalMachine.OpenSubKey(UninstallKey, true))
+                    AddGame(uninstall, id + "C", @"D:\Games\Tanks\");
                 Assert.Equal(@"D:\Games\Tanks", new InstallDirectorySeeker().FindDirectoryFromRegistry());
             }
             finally
@@ -34,7 +34,17 @@ namespace WoTMaster.Tests
                 {
                     uninstall.DeleteSubKeyTree(id + "A");
                     uninstall.DeleteSubKeyTree(id + "B");
+                    uninstall.DeleteSubKeyTree(id + "C", false);
                 }
+            }
+        }
+
+        private static void AddGame(RegistryKey uninstall, String id, String installLocation)
+        {
+            using (RegistryKey game = uninstall.CreateSubKey(id))
+            {
+                game.SetValue("DisplayName", "World of Tanks");
+                game.SetValue("InstallLocation", installLocation);
             }
         }
 

@@ -80,7 +80,7 @@ namespace WoTMaster
 			this.applyEffectsButton = new System.Windows.Forms.Button();
 			this.tabPage3 = new System.Windows.Forms.TabPage();
 			this.label2 = new System.Windows.Forms.Label();
-			this.checkBoxOs64 = new System.Windows.Forms.CheckBox();
+			this.checkBoxTorrents = new System.Windows.Forms.CheckBox();
 			this.applyOtherButton = new System.Windows.Forms.Button();
 			this.closeButton = new System.Windows.Forms.Button();
 			this.applyAllButton = new System.Windows.Forms.Button();
@@ -632,7 +632,7 @@ namespace WoTMaster
 			// tabPage3
 			// 
 			this.tabPage3.Controls.Add(this.label2);
-			this.tabPage3.Controls.Add(this.checkBoxOs64);
+			this.tabPage3.Controls.Add(this.checkBoxTorrents);
 			this.tabPage3.Controls.Add(this.applyOtherButton);
 			this.tabPage3.Location = new System.Drawing.Point(4, 22);
 			this.tabPage3.Name = "tabPage3";
@@ -651,15 +651,15 @@ namespace WoTMaster
 				"омить много трафика и моментально завершат закачку (даже в случае принудительно" +
 				"го завершения предыдущего обновления).";
 			// 
-			// checkBoxOs64
+			// checkBoxTorrents
 			// 
-			this.checkBoxOs64.AutoSize = true;
-			this.checkBoxOs64.Location = new System.Drawing.Point(16, 14);
-			this.checkBoxOs64.Name = "checkBoxOs64";
-			this.checkBoxOs64.Size = new System.Drawing.Size(289, 17);
-			this.checkBoxOs64.TabIndex = 1;
-			this.checkBoxOs64.Text = "Использовать торренты при получении обновлений";
-			this.checkBoxOs64.UseVisualStyleBackColor = true;
+			this.checkBoxTorrents.AutoSize = true;
+			this.checkBoxTorrents.Location = new System.Drawing.Point(16, 14);
+			this.checkBoxTorrents.Name = "checkBoxTorrents";
+			this.checkBoxTorrents.Size = new System.Drawing.Size(289, 17);
+			this.checkBoxTorrents.TabIndex = 1;
+			this.checkBoxTorrents.Text = "Использовать торренты при получении обновлений";
+			this.checkBoxTorrents.UseVisualStyleBackColor = true;
 			// 
 			// applyOtherButton
 			// 
@@ -742,7 +742,7 @@ namespace WoTMaster
 		private System.Windows.Forms.Button applyOtherButton;
 		private System.Windows.Forms.Button applyPrefsButton;
 		private System.Windows.Forms.Label label1;
-		private System.Windows.Forms.CheckBox checkBoxOs64;
+		private System.Windows.Forms.CheckBox checkBoxTorrents;
 		private System.Windows.Forms.Label label2;
 		private System.Windows.Forms.Label label3;
 		private System.Windows.Forms.Panel panel1;

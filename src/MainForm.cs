@@ -236,7 +236,7 @@ namespace WoTMaster
 				_launcherTw = new LauncherTweaks(il);
 
 				// Comparing with true leaves the box unchecked for any value other than true.
-				checkBoxOs64.Checked = (_launcherTw.IsTorrentsEnabled == true);
+				checkBoxTorrents.Checked = (_launcherTw.IsTorrentsEnabled == true);
 			}
 			catch (Exception ex)
 			{
@@ -426,7 +426,7 @@ namespace WoTMaster
 		{
 			try
 			{
-				_launcherTw.IsTorrentsEnabled = checkBoxOs64.Checked;
+				_launcherTw.IsTorrentsEnabled = checkBoxTorrents.Checked;
 
 				_launcherTw.Save();
 			}

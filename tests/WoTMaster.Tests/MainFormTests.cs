@@ -23,7 +23,7 @@ namespace WoTMaster.Tests
                 Assert.True(Find<CheckBox>(form, "checkBoxTriple").Checked);
                 Assert.True(Find<CheckBox>(form, "checkBoxShotSmoke").Checked);
                 Assert.True(Find<CheckBox>(form, "checkBoxEngineSmoke").Checked);
-                Assert.False(Find<CheckBox>(form, "checkBoxOs64").Checked);
+                Assert.False(Find<CheckBox>(form, "checkBoxTorrents").Checked);
                 Assert.Equal(File.ReadAllText(stubs.Preferences), File.ReadAllText(stubs.Preferences + ".bak"));
             }
         }
@@ -77,7 +77,7 @@ namespace WoTMaster.Tests
             using (MainForm form = stubs.ShowMainForm())
             {
                 SelectTab(form, 2);
-                Find<CheckBox>(form, "checkBoxOs64").Checked = true;
+                Find<CheckBox>(form, "checkBoxTorrents").Checked = true;
                 Find<Button>(form, "applyOtherButton").PerformClick();
 
                 Assert.Equal("3", stubs.LauncherTransport());
@@ -92,7 +92,7 @@ namespace WoTMaster.Tests
             {
                 Find<CheckBox>(form, "checkBoxShowFps").Checked = false;
                 Find<CheckBox>(form, "checkBoxEngineSmoke").Checked = false;
-                Find<CheckBox>(form, "checkBoxOs64").Checked = true;
+                Find<CheckBox>(form, "checkBoxTorrents").Checked = true;
                 Find<Button>(form, "applyAllButton").PerformClick();
 
                 Assert.Equal("false", stubs.Element("showFPS"));

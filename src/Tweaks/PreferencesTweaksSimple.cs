@@ -99,10 +99,10 @@ namespace WoTMaster.Tweaks
          {
             // Replace rewrites every matching element, not just the first. Only the captured word
             // is swapped, so the whitespace around it survives.
-            var yo = new Regex(@"<showFPS>\s*(\w+)\s*</showFPS>");
+            var re = new Regex(@"<showFPS>\s*(\w+)\s*</showFPS>");
             // String.Replace acts on the whole matched text, so the new word lands wherever the
             // old word appears inside the tag pair, not only in the captured slot.
-            _fileContent = yo.Replace(_fileContent, mt => value
+            _fileContent = re.Replace(_fileContent, mt => value
                ? mt.Groups[0].Value.Replace(mt.Groups[1].Value, "true")
                : mt.Groups[0].Value.Replace(mt.Groups[1].Value, "false"));
          }
@@ -135,10 +135,10 @@ namespace WoTMaster.Tweaks
          {
             // The pattern pairs a label with the activeOption element that directly follows it,
             // with only whitespace in between.
-            var yo = new Regex(@"<label>\s*MRT_DEPTH\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+            var re = new Regex(@"<label>\s*MRT_DEPTH\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
             // mt.Groups[0].Value.Replace swaps every occurrence of the old digits in the match.
             // The label contains no digits, so only the option value changes.
-            _fileContent = yo.Replace(_fileContent, mt => value
+            _fileContent = re.Replace(_fileContent, mt => value
                ? mt.Groups[0].Value.Replace(mt.Groups[1].Value, "0")
                : mt.Groups[0].Value.Replace(mt.Groups[1].Value, "1"));
          }
@@ -162,8 +162,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<label>\s*SKY_LIGHT_MAP\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
-            _fileContent = yo.Replace(_fileContent, mt => value
+            var re = new Regex(@"<label>\s*SKY_LIGHT_MAP\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+            _fileContent = re.Replace(_fileContent, mt => value
                ? mt.Groups[0].Value.Replace(mt.Groups[1].Value, "0")
                : mt.Groups[0].Value.Replace(mt.Groups[1].Value, "1"));
          }
@@ -191,10 +191,10 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<label>\s*SHADER_VERSION_CAP\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+            var re = new Regex(@"<label>\s*SHADER_VERSION_CAP\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
             // The switch runs inside the evaluator, so an undefined enum value throws only when a
             // matching label exists. With no match the setter silently does nothing.
-            _fileContent = yo.Replace(_fileContent, mt =>
+            _fileContent = re.Replace(_fileContent, mt =>
             {
                switch (value)
                {
@@ -229,8 +229,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<label>\s*TEXTURE_QUALITY\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
-            _fileContent = yo.Replace(_fileContent, mt =>
+            var re = new Regex(@"<label>\s*TEXTURE_QUALITY\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+            _fileContent = re.Replace(_fileContent, mt =>
             {
                switch (value)
                {
@@ -270,8 +270,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<label>\s*TEXTURE_FILTERING\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
-            _fileContent = yo.Replace(_fileContent, mt =>
+            var re = new Regex(@"<label>\s*TEXTURE_FILTERING\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+            _fileContent = re.Replace(_fileContent, mt =>
             {
                switch (value)
                {
@@ -321,8 +321,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<label>\s*SHADOWS_QUALITY\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
-            _fileContent = yo.Replace(_fileContent, mt =>
+            var re = new Regex(@"<label>\s*SHADOWS_QUALITY\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+            _fileContent = re.Replace(_fileContent, mt =>
             {
                switch (value)
                {
@@ -368,11 +368,11 @@ namespace WoTMaster.Tweaks
          {
             if (value >= 0 && value <= 6)
             {
-               var yo = new Regex(@"<label>\s*SHADOWS_COUNT\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+               var re = new Regex(@"<label>\s*SHADOWS_COUNT\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
                // value.ToString() uses the current culture, but for 0–6 that is a single digit. A
                // stored "16" would be treated as the text to replace, leaving other digits in the
                // match untouched.
-               _fileContent = yo.Replace(_fileContent, mt => mt.Groups[0].Value.Replace(mt.Groups[1].Value, value.ToString()));
+               _fileContent = re.Replace(_fileContent, mt => mt.Groups[0].Value.Replace(mt.Groups[1].Value, value.ToString()));
             }
             else
             {
@@ -393,8 +393,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<label>\s*TERRAIN_MESH_RESOLUTION\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
-            _fileContent = yo.Replace(_fileContent, mt =>
+            var re = new Regex(@"<label>\s*TERRAIN_MESH_RESOLUTION\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+            _fileContent = re.Replace(_fileContent, mt =>
             {
                switch (value)
                {
@@ -431,8 +431,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<label>\s*SPEEDTREE_QUALITY\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
-            _fileContent = yo.Replace(_fileContent, mt =>
+            var re = new Regex(@"<label>\s*SPEEDTREE_QUALITY\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+            _fileContent = re.Replace(_fileContent, mt =>
             {
                switch (value)
                {
@@ -472,8 +472,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<label>\s*WATER_QUALITY\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
-            _fileContent = yo.Replace(_fileContent, mt =>
+            var re = new Regex(@"<label>\s*WATER_QUALITY\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+            _fileContent = re.Replace(_fileContent, mt =>
             {
                switch (value)
                {
@@ -516,8 +516,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<label>\s*FAR_PLANE\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
-            _fileContent = yo.Replace(_fileContent, mt =>
+            var re = new Regex(@"<label>\s*FAR_PLANE\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+            _fileContent = re.Replace(_fileContent, mt =>
             {
                switch (value)
                {
@@ -559,8 +559,8 @@ namespace WoTMaster.Tweaks
          {
             if (value >= 0 && value <= 4)
             {
-               var yo = new Regex(@"<label>\s*FLORA_DENSITY\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
-               _fileContent = yo.Replace(_fileContent, mt => mt.Groups[0].Value.Replace(mt.Groups[1].Value, value.ToString()));
+               var re = new Regex(@"<label>\s*FLORA_DENSITY\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+               _fileContent = re.Replace(_fileContent, mt => mt.Groups[0].Value.Replace(mt.Groups[1].Value, value.ToString()));
             }
             else
             {
@@ -581,8 +581,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<label>\s*OBJECT_LOD\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
-            _fileContent = yo.Replace(_fileContent, mt =>
+            var re = new Regex(@"<label>\s*OBJECT_LOD\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+            _fileContent = re.Replace(_fileContent, mt =>
             {
                switch (value)
                {
@@ -618,8 +618,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<label>\s*VEHICLE_PARTICLES\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
-            _fileContent = yo.Replace(_fileContent, mt =>
+            var re = new Regex(@"<label>\s*VEHICLE_PARTICLES\s*</label>\s*<activeOption>\s*(\d+)\s*</activeOption>");
+            _fileContent = re.Replace(_fileContent, mt =>
             {
                switch (value)
                {
@@ -659,8 +659,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<windowed>\s*(\w+)\s*</windowed>");
-            _fileContent = yo.Replace(_fileContent, mt => value
+            var re = new Regex(@"<windowed>\s*(\w+)\s*</windowed>");
+            _fileContent = re.Replace(_fileContent, mt => value
                ? mt.Groups[0].Value.Replace(mt.Groups[1].Value, "true")
                : mt.Groups[0].Value.Replace(mt.Groups[1].Value, "false"));
          }
@@ -687,8 +687,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<waitVSync>\s*(\w+)\s*</waitVSync>");
-            _fileContent = yo.Replace(_fileContent, mt => value
+            var re = new Regex(@"<waitVSync>\s*(\w+)\s*</waitVSync>");
+            _fileContent = re.Replace(_fileContent, mt => value
                ? mt.Groups[0].Value.Replace(mt.Groups[1].Value, "true")
                : mt.Groups[0].Value.Replace(mt.Groups[1].Value, "false"));
          }
@@ -715,8 +715,8 @@ namespace WoTMaster.Tweaks
       {
          set
          {
-            var yo = new Regex(@"<tripleBuffering>\s*(\w+)\s*</tripleBuffering>");
-            _fileContent = yo.Replace(_fileContent, mt => value
+            var re = new Regex(@"<tripleBuffering>\s*(\w+)\s*</tripleBuffering>");
+            _fileContent = re.Replace(_fileContent, mt => value
                ? mt.Groups[0].Value.Replace(mt.Groups[1].Value, "true")
                : mt.Groups[0].Value.Replace(mt.Groups[1].Value, "false"));
          }

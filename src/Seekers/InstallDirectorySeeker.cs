@@ -35,10 +35,9 @@ namespace WoTMaster.Seekers
             using (RegistryKey installedProgramsKey = localMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Uninstall"))
             {
                 String[] allProgramsId = installedProgramsKey.GetSubKeyNames();
-                RegistryKey singleProgramKey;
                 foreach (String programId in allProgramsId)
                 {
-                    using (singleProgramKey = installedProgramsKey.OpenSubKey(programId))
+                    using (RegistryKey singleProgramKey = installedProgramsKey.OpenSubKey(programId))
                     {
                         try
                         {
